@@ -1,0 +1,26 @@
+using System.ServiceModel;
+using CydaLio.Lib.CTable;
+
+namespace CydaLio.Lib.CInterface
+{
+    [ServiceContract]
+    public interface ICydaLioFaturaOzelKodTanitimiSV
+    {
+        [OperationContract]
+        CydaLioFaturaOzelKodTanitimiType SabitYukleme(CydaLioFaturaOzelKodTanitimiType pType);
+        [OperationContract]
+        CydaLioFaturaOzelKodTanitimiType SonGrupKodu(CydaLioFaturaOzelKodTanitimiType pType);
+        [OperationContract]
+        CydaLioFaturaOzelKodTanitimiType OkuKey(CydaLioFaturaOzelKodTanitimiType pType);
+        [OperationContract]
+        CydaLioFaturaOzelKodTanitimiType OkuId(CydaLioFaturaOzelKodTanitimiType pType);
+        [OperationContract]
+        CydaLioFaturaOzelKodTanitimiType Kayit(CydaLioFaturaOzelKodTanitimiType pType);
+        [OperationContract]
+        CydaLioFaturaOzelKodTanitimiType Iptal(CydaLioFaturaOzelKodTanitimiType pType);
+        [OperationContract]
+        CydaLioFaturaOzelKodTanitimiType FtrOzelKodTable(CydaLioFaturaOzelKodTanitimiType pType);
+        [OperationContract]
+        CydaLioFaturaOzelKodTanitimiType KayitKonumlan(string pKomut, CydaLioFaturaOzelKodTanitimiType pType);
+    }
+}

@@ -1,0 +1,16 @@
+using System.ServiceModel;
+using CydaLio.Lib.CTable;
+
+namespace CydaLio.Lib.CInterface
+{
+    [ServiceContract]
+    public interface ICydaLioKullaniciYetkiSV
+    {
+        [OperationContract]
+        CydaLioKullaniciYetkiType SabitYukleme(CydaLioKullaniciYetkiType pType);
+        [OperationContract]
+        CydaLioKullaniciYetkiType Kayit(CydaLioKullaniciYetkiType pType);
+        [OperationContract]
+        CydaLioKullaniciYetkiType Liste(CydaLioKullaniciYetkiType pType);
+    }
+}

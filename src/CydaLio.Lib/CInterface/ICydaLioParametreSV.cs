@@ -1,0 +1,16 @@
+using System.ServiceModel;
+using CydaLio.Lib.CTable;
+
+namespace CydaLio.Lib.CInterface
+{
+    [ServiceContract]
+    public interface ICydaLioParametreSV
+    {
+        [OperationContract]
+        CydaLioParametreType SabitYukleme(CydaLioParametreType pType);
+        [OperationContract]
+        CydaLioParametreType OkuId(CydaLioParametreType pType);
+        [OperationContract]
+        CydaLioParametreType Kayit(CydaLioParametreType pType);
+    }
+}

@@ -1,0 +1,26 @@
+using System.ServiceModel;
+using CydaLio.Lib.CTable;
+
+namespace CydaLio.Lib.CInterface
+{
+    [ServiceContract]
+    public interface ICydaLioStokExcelTransferSV
+    {
+        [OperationContract]
+        CydaLioStokExcelTransferType SabitYukleme(CydaLioStokExcelTransferType pType);
+        [OperationContract]
+        CydaLioStokExcelTransferType Kayit(CydaLioStokExcelTransferType pType);
+        [OperationContract]
+        CydaLioStokExcelTransferType BirimKayit(CydaLioStokExcelTransferType pType);
+        [OperationContract]
+        CydaLioStokExcelTransferType StokGrupBaslikKayit(CydaLioStokExcelTransferType pType);
+        [OperationContract]
+        CydaLioStokExcelTransferType StokGrupDetayKayit(CydaLioStokExcelTransferType pType);
+        [OperationContract]
+        CydaLioStokExcelTransferType OzelKod1Kayit(CydaLioStokExcelTransferType pType);
+        [OperationContract]
+        CydaLioStokExcelTransferType OzelKod2Kayit(CydaLioStokExcelTransferType pType);
+        [OperationContract]
+        CydaLioStokExcelTransferType DovizKurOku(CydaLioStokExcelTransferType pType);
+    }
+}

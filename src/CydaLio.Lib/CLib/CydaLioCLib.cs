@@ -1,0 +1,77 @@
+namespace CydaLio.Lib.CLib
+{
+    public enum VtIslemTipi
+    {
+        SatisFatura = 1,
+        AlisFatura = 2,
+        SatisFaturaTahsilat = 3,
+        AlisFaturaOdeme = 4,
+        GiderFaturaOdeme = 5,
+        GiderPusulaOdeme = 6,
+        CariTahsilatEslestirme = 7,
+        CariOdemeEslestirme = 8,
+        CariTahsilat = 9,
+        CariOdeme = 10,
+        GiderFatura = 11,
+        SatisIrsaliye = 12,
+        AlisIrsaliye = 13,
+        FaturaMahsup = 14,
+        FaturaDevir = 15,
+        GiderFaturaIade = 16,
+        IthalatHarcama = 17,
+        IthalatAntrepoTransfer = 18,
+        CariAvans = 19,
+        CariBADekont = 20,
+        CariKart = 21,
+        CariVirman = 22,
+        CariPersonelMaas = 23,
+        CariPersonelOdeme = 24,
+        CariDevir = 25,
+        CariBAIslem = 26,
+        KasaDevir = 27,
+        KasaCariTahsilat = 28,
+        KasaCariOdeme = 29,
+        KasaBankaTahsilat = 30,
+        KasaBankaOdeme = 31,
+        KasaVirman = 32,
+        YeniGiderFatura = 33,
+        YeniGiderPusula = 34,
+        YeniGiderFaturaOdeme = 35,
+        YeniGiderPusulaOdeme = 36,
+        BankaGelir = 41,
+        BankaYatan = 42,
+        BankaCekilen = 43,
+        BankaGelenHavale = 44,
+        BankaGidenHavale = 45,
+        BankaVirman = 46,
+        BankaDevir = 47,
+        BankaPosIslemleri = 48,
+        BankaMasrafKesinti = 49,
+        BankaEntegrasyon = 50,
+        CSGiris = 61,
+        CSHareketler = 62,
+        CSKasaTahsilTediye = 63,
+        CSParcaliTahsilTediye = 64,
+        CSDevir = 65,
+        StokGiris = 71,
+        StokCikis = 72,
+        StokTransferDegisim = 73,
+        StokUretimdenGiris=71,
+        StokSarf = 75,
+        StokUretimdenIade =76,
+        StokFire = 77,
+        StokEmanetHareket = 78,
+        StokDevir = 79,
+
+    }
+
+    public enum VtIslemTuru
+    {
+        Insert = 1,
+        Delete = 3,
+        Update = 2,
+    }
+
+   
+
+}

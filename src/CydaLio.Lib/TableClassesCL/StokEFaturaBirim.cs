@@ -1,0 +1,140 @@
+using System;
+using System.Data;
+using System.Runtime.Remoting.Contexts;
+using System.Runtime.Remoting.Activation;
+
+namespace CydaLio.Lib.CLib
+{
+    public class StokEFaturaBirim
+    {
+        public string KgMetreKare = "B32";
+        public string Adet = "C62";
+        public string TonBasinaTasimaKapasitesi = "CCT";
+        public string Cift = "PR";
+        public string BrutKaloriDegeri = "D30";
+        public string BinLitre = "D40";
+        public string FissileIzotopGrami = "GFI";
+        public string Gram = "GRM";
+        public string GrossTon = "GT";
+        public string YuzAdet = "CEN";
+        public string KilogramPotasyumOksit = "KPO";
+        public string KurutulmusNetAgirlikliKilogrami = "MND";
+        public string KilogramAdet = "3I";
+        public string DiFosforPentaOksitKilogrami = "KFO";
+        public string Kilogram = "KGM";
+        public string HidrojenPeroksitKilogrami = "KHY";
+        public string MetilAminlerinKilogrami = "KMA";
+        public string AzotunKilogrami = "KNI";
+        public string KilogramPotasyumHidroksit = "KPH";
+        public string YuzdeDoksanKuruUrunKilogrami = "KSD";
+        public string SodyumHidroksitKilogrami = "KSH";
+        public string UranyumKilogrami = "KUR";
+        public string TerawattSaat = "D32";
+        public string GigawattSaat = "GWH";
+        public string MegawattSaat = "MWH";
+        public string KilowattSaat = "KWH";
+        public string Kilowatt = "KWT";
+        public string SafAlkolLitresi = "LPA";
+        public string Litre = "LTR";
+        public string MetreKare = "MTK";
+        public string DesimetreKare = "DMK";
+        public string MetreKup = "MTQ";
+        public string Metre = "MTR";
+        public string HucreAdedi = "NCL";
+        public string Karat = "CTM";
+        public string StandartMetreKüp = "SM3";
+        public string BinMetreKüp = "R9";
+        public string Set = "SET";
+        public string BinAdet = "T3";
+
+        public string KgMetreKareAdi = "KG-METRE KARE";
+        public string AdetAdi = "ADET(UNIT)";
+        public string TonBasinaTasimaKapasitesiAdi = "TON BAŞINA TAŞIMA KAPASİTESİ";
+        public string CiftAdi = "ÇİFT";
+        public string BrutKaloriDegeriAdi = "BRÜT KALORİ DEĞERİ";
+        public string BinLitreAdi = "BİN LİTRE";
+        public string FissileIzotopGramiAdi = "FISSILE İZOTOP GRAMI";
+        public string GramAdi = "GRAM";
+        public string GrossTonAdi = "GROSS TON";
+        public string YuzAdetAdi = "YÜZ ADET";
+        public string KilogramPotasyumOksitAdi = "KİLOGRAM POTASYUM OKSİT";
+        public string KurutulmusNetAgirlikliKilogramiAdi = "KURUTULMUŞ NET AĞIRLIKLI KİLOGRAMI";
+        public string KilogramAdetAdi = "KİLOGRAM-ADET";
+        public string DiFosforPentaOksitKilogramiAdi = "DİFOSFOR PENTAOKSİT KİLOGRAMI";
+        public string KilogramAdi = "KİLOGRAM";
+        public string HidrojenPeroksitKilogramiAdi = "HİDROJEN PEROKSİT KİLOGRAMI";
+        public string MetilAminlerinKilogramiAdi = "METİL AMİNLERİN KİLOGRAMI";
+        public string AzotunKilogramiAdi = "AZOTUN KİLOGRAMI";
+        public string KilogramPotasyumHidroksitAdi = "KİLOGRAM POTASYUM HİDROKSİT";
+        public string YuzdeDoksanKuruUrunKilogramiAdi = "%90 KURU ÜRÜN KİLOGRAMI";
+        public string SodyumHidroksitKilogramiAdi = "SODYUM HİDROKSİT KİLOGRAMI";
+        public string UranyumKilogramiAdi = "URANYUM KİLOGRAMI";
+        public string TerawattSaatAdi = "TERAWATT SAAT";
+        public string GigawattSaatAdi = "GİGAWATT SAAT";
+        public string MegawattSaatAdi = "MEGAWATT SAAT (1000 kW.h)";
+        public string KilowattSaatAdi = "KİLOWATT SAAT";
+        public string KilowattAdi = "KİLOWATT";
+        public string SafAlkolLitresiAdi = "SAF ALKOL LİTRESİ";
+        public string LitreAdi = "LİTRE";
+        public string MetreKareAdi = "METRE KARE";
+        public string DesimetreKareAdi = "DESİMETRE KARE";
+        public string MetreKupAdi = "METRE KÜP";
+        public string MetreAdi = "METRE";
+        public string HucreAdediAdi = "HÜCRE ADEDİ";
+        public string KaratAdi = "KARAT";
+        public string StandartMetreKüpAdi = "STANDART METRE KÜP";
+        public string BinMetreKüpAdi = "BİN METRE KÜP";
+        public string SetAdi = "SET";
+        public string BinAdetAdi = "BİN ADET";
+
+        public DataTable StokEFaturaBirimTable()
+        {
+            var _dt = new DataTable();
+            _dt.Columns.Add("ID", typeof(Int32));
+            _dt.Columns.Add("KODU", typeof(string));
+            _dt.Columns.Add("ADI", typeof(string));
+            _dt.Rows.Add(1, KgMetreKare, KgMetreKareAdi);
+            _dt.Rows.Add(2, Adet, AdetAdi);
+            _dt.Rows.Add(3, TonBasinaTasimaKapasitesi, TonBasinaTasimaKapasitesiAdi);
+            _dt.Rows.Add(4, Cift, CiftAdi);
+            _dt.Rows.Add(5, BrutKaloriDegeri, BrutKaloriDegeriAdi);
+            _dt.Rows.Add(6, BinLitre, BinLitreAdi);
+            _dt.Rows.Add(7, FissileIzotopGrami, FissileIzotopGramiAdi);
+            _dt.Rows.Add(8, Gram, GramAdi);
+            _dt.Rows.Add(9, GrossTon, GrossTonAdi);
+            _dt.Rows.Add(10, YuzAdet, YuzAdetAdi);
+            _dt.Rows.Add(11, KilogramPotasyumOksit, KilogramPotasyumOksitAdi);
+            _dt.Rows.Add(12, KurutulmusNetAgirlikliKilogrami, KurutulmusNetAgirlikliKilogramiAdi);
+            _dt.Rows.Add(13, KilogramAdet, KilogramAdetAdi);
+            _dt.Rows.Add(14, DiFosforPentaOksitKilogrami, DiFosforPentaOksitKilogramiAdi);
+            _dt.Rows.Add(15, Kilogram, KilogramAdi);
+            _dt.Rows.Add(16, HidrojenPeroksitKilogrami, HidrojenPeroksitKilogramiAdi);
+            _dt.Rows.Add(17, MetilAminlerinKilogrami, MetilAminlerinKilogramiAdi);
+            _dt.Rows.Add(18, AzotunKilogrami, AzotunKilogramiAdi);
+            _dt.Rows.Add(19, KilogramPotasyumHidroksit, KilogramPotasyumHidroksitAdi);
+            _dt.Rows.Add(20, YuzdeDoksanKuruUrunKilogrami, YuzdeDoksanKuruUrunKilogramiAdi);
+            _dt.Rows.Add(21, SodyumHidroksitKilogrami, SodyumHidroksitKilogramiAdi);
+            _dt.Rows.Add(22, UranyumKilogrami, UranyumKilogramiAdi);
+            _dt.Rows.Add(23, TerawattSaat, TerawattSaatAdi);
+            _dt.Rows.Add(24, GigawattSaat, GigawattSaatAdi);
+            _dt.Rows.Add(25, MegawattSaat, MegawattSaatAdi);
+            _dt.Rows.Add(26, KilowattSaat, KilowattSaatAdi);
+            _dt.Rows.Add(27, Kilowatt, KilowattAdi);
+            _dt.Rows.Add(28, SafAlkolLitresi, SafAlkolLitresiAdi);
+            _dt.Rows.Add(29, Litre, LitreAdi);
+            _dt.Rows.Add(30, MetreKare, MetreKareAdi);
+            _dt.Rows.Add(31, DesimetreKare, DesimetreKareAdi);
+            _dt.Rows.Add(32, MetreKup, MetreKupAdi);
+            _dt.Rows.Add(33, Metre, MetreAdi);
+            _dt.Rows.Add(34, HucreAdedi, HucreAdediAdi);
+            _dt.Rows.Add(35, Karat, KaratAdi);
+            _dt.Rows.Add(36, StandartMetreKüp, StandartMetreKüpAdi);
+            _dt.Rows.Add(37, BinMetreKüp, BinMetreKüpAdi);
+            _dt.Rows.Add(38, Set, SetAdi);
+            _dt.Rows.Add(39, BinAdet, BinAdetAdi);
+          
+            _dt.TableName = "STOKEFATURABIRIM";
+            return _dt;
+        }
+    }
+}

@@ -1,0 +1,170 @@
+using System;
+using Galvarex.Common;
+using GalvarexDestek.Lib.Vt;
+using System.Collections.Generic;
+namespace CydaLio.Lib.CLib
+{
+	[Serializable()]
+	public class CydaLioMCekMuhParametreCL
+	{
+		bool _kayitVarmi;
+		public bool KayitVarmi
+		{
+			get { return _kayitVarmi; }
+			set { _kayitVarmi = value; }
+		}
+		string _sonucAciklama = "";
+		public string SonucAciklama
+		{
+			get { return _sonucAciklama; }
+			set { _sonucAciklama = value; }
+		}
+		string _log = "";
+		public string Log
+		{
+			get { return _log; }
+			set { _log = value; }
+		}
+		string _kolonAdi = "";
+		string _tabloAdi = "CYDALIO_MCEKMUHPARAMETRE";
+		public string TabloAdi
+		{
+			get { return _tabloAdi; }
+		}
+		Dictionary<string, object> _degisenObje = new Dictionary<string,object>();
+		public Dictionary<string, object> DegisenObje
+		{
+			get { return _degisenObje; }
+			set { _degisenObje = value; }
+		}
+		long _firmaId;
+		public long FirmaId
+		{
+			get { return _firmaId; }
+			set { _firmaId = value; _kolonAdi = "FIRMAID"; }
+		}
+		string _paraCinsi = "";
+		public string ParaCinsi
+		{
+			get { return _paraCinsi; }
+			set { _paraCinsi = value; _kolonAdi = "PARACINSI"; }
+		}
+		string _alinanCekPortfoy = "";
+		public string AlinanCekPortfoy
+		{
+			get { return _alinanCekPortfoy; }
+			set { _alinanCekPortfoy = value; _kolonAdi = "ALINANCEKPORTFOY"; }
+		}
+		string _alinanCekBankaTahsil = "";
+		public string AlinanCekBankaTahsil
+		{
+			get { return _alinanCekBankaTahsil; }
+			set { _alinanCekBankaTahsil = value; _kolonAdi = "ALINANCEKBANKATAHSIL"; }
+		}
+		string _alinanCekBankaTeminat = "";
+		public string AlinanCekBankaTeminat
+		{
+			get { return _alinanCekBankaTeminat; }
+			set { _alinanCekBankaTeminat = value; _kolonAdi = "ALINANCEKBANKATEMINAT"; }
+		}
+		string _alinanCekBankaKarsılıksız = "";
+		public string AlinanCekBankaKarsiliksiz
+		{
+			get { return _alinanCekBankaKarsılıksız; }
+			set { _alinanCekBankaKarsılıksız = value; _kolonAdi = "ALINANCEKBANKAKARSILIKSIZ"; }
+		}
+		string _alinanCekBankaKredi = "";
+		public string AlinanCekBankaKredi
+		{
+			get { return _alinanCekBankaKredi; }
+			set { _alinanCekBankaKredi = value; _kolonAdi = "ALINANCEKBANKAKREDI"; }
+		}
+		long _ilkKayitKullaniciId;
+		public long IlkKayitKullaniciId
+		{
+			get { return _ilkKayitKullaniciId; }
+			set { _ilkKayitKullaniciId = value; _kolonAdi = "ILKKAYITKULLANICIID"; }
+		}
+		long _sonKayitKullaniciId;
+		public long SonKayitKullaniciId
+		{
+			get { return _sonKayitKullaniciId; }
+			set { _sonKayitKullaniciId = value; _kolonAdi = "SONKAYITKULLANICIID"; }
+		}
+		DateTime? _ilkKayitTarihi;
+		public DateTime? IlkKayitTarihi
+		{
+			get { return _ilkKayitTarihi; }
+			set { _ilkKayitTarihi = value; _kolonAdi = "ILKKAYITTARIHI"; }
+		}
+		DateTime? _sonKayitTarihi;
+		public DateTime? SonKayitTarihi
+		{
+			get { return _sonKayitTarihi; }
+			set { _sonKayitTarihi = value; _kolonAdi = "SONKAYITTARIHI"; }
+		}
+		long _linkId;
+		public long LinkId
+		{
+			get { return _linkId; }
+			set { _linkId = value; _kolonAdi = "LINKID"; }
+		}
+		public CydaLioMCekMuhParametreCL()
+		{
+			_kayitVarmi = false;
+			SetDegisenlerBosalt();
+		}
+		public void SetDegisenlerBosalt()
+		{
+			_degisenObje.Clear();
+		}
+		public void SetDegisenlerBosalt(string _kolonAdi)
+		{
+			_kolonAdi.ToUpper();
+			if (_degisenObje.ContainsKey(_kolonAdi))
+			{
+				_degisenObje.Remove(_kolonAdi);
+				_degisenObje.Add(_kolonAdi, null);
+			}
+		}
+		public void SetDegisenlerKaldir(string _kolonAdi)
+		{
+			_kolonAdi.ToUpper();
+			if (_degisenObje.ContainsKey(_kolonAdi))
+			{
+				_degisenObje.Remove(_kolonAdi);
+			}
+		}
+		public void SetDegisenler(Object param)
+		{
+			_kolonAdi.ToUpper();
+			if (_degisenObje.ContainsKey(_kolonAdi))
+			{
+				_degisenObje.Remove(_kolonAdi);
+			}
+			if (_kolonAdi.Length > 0)
+			{
+				_degisenObje.Add(_kolonAdi, param);
+			}
+			_kolonAdi = "";
+		}
+		public string GetUpdate()
+		{
+			string sonuc = "";
+			sonuc = SqlVtIslem.GetUpdate(_degisenObje);
+			sonuc = "Update " + _tabloAdi + " SET " + sonuc + " Where FIRMAID = " + ObjeDonustur.GalvarexLong(_firmaId).ToString();
+			return sonuc;
+		}
+		public String GetInsert()
+		{
+			string sonuc = "";
+			sonuc = SqlVtIslem.GetInsert(_degisenObje);
+			sonuc = "Insert INTO " + _tabloAdi + " " + sonuc;
+			return sonuc;
+		}
+		public String GetLog()
+		{
+			return SqlVtIslem.GetLog(_degisenObje);
+		}
+	}
+}

@@ -1,0 +1,8 @@
+namespace CydaLio.Lib.CLib
+{
+    public class CydaLioServisRaporDonusCL
+    {
+        public int RaporId;
+        public int RaporModulId;
+    }
+}

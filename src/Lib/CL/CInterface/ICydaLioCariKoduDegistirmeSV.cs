@@ -1,0 +1,13 @@
+namespace CydaLio.Lib.CInterface
+{
+    using System.ServiceModel;
+
+
+    [ServiceContract]
+    public interface ICydaLioCariKoduDegistirmeSV
+    {
+
+        [OperationContract]
+        CydaLioCariKoduDegistirmeType Kayit(CydaLioCariKoduDegistirmeType pType);
+    }
+}

@@ -1,0 +1,21 @@
+using System.ServiceModel;
+
+
+namespace CydaLio.Lib.CInterface
+{
+    [ServiceContract]
+    public interface ICydaLioDisSerFaturaAktarimiSV
+    {
+
+        [OperationContract]
+        CydaLioDisSerFaturaAktarimiType SabitYukleme(CydaLioDisSerFaturaAktarimiType pType);
+
+
+        [OperationContract]
+        CydaLioDisSerFaturaAktarimiType Liste(CydaLioDisSerFaturaAktarimiType pType);
+
+
+        [OperationContract]
+        CydaLioDisSerFaturaAktarimiType Kayit(CydaLioDisSerFaturaAktarimiType pType);
+    }
+}
