@@ -1,0 +1,10 @@
+using System;
+
+namespace Cari.Lib.CLib
+{
+    // Cari fiş kaydı; bu kütüphanede üyesi çağrılmaz, yalnız mesaj tiplerinin alanı olarak durur.
+    [Serializable]
+    public class CariFisCL
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace GalvarexDestek.Lib.CIstek
+{
+    // Servis isteğinin denetim bilgisi; bu kütüphanede üyesi çağrılmaz.
+    public class ServisIstek
+    {
+    }
+}
