@@ -55,6 +55,20 @@ namespace CydaLio.Lib.Tests
         }
 
         [Fact]
+        public void SubeDepoYetki_KendiTablosunaYazarVeSatiriniAdlar()
+        {
+            CydaLioSubeDepoYetkiCL yetki = new CydaLioSubeDepoYetkiCL();
+            yetki.Id = 15;
+            yetki.SubeId = 2;
+            yetki.SetDegisenler(yetki.SubeId);
+            yetki.DepoId = 6;
+            yetki.SetDegisenler(yetki.DepoId);
+
+            Assert.Equal("Insert INTO CYDALIO_SUBEDEPOYETKI (SUBEID, DEPOID) VALUES (2, 6)", yetki.GetInsert());
+            Assert.Equal("Update CYDALIO_SUBEDEPOYETKI SET SUBEID = 2, DEPOID = 6 Where ID = 15", yetki.GetUpdate());
+        }
+
+        [Fact]
         public void Degerler_SqlServerDegismezYaziminaDonusur()
         {
             CultureInfo eskiKultur = Thread.CurrentThread.CurrentCulture;

@@ -29,7 +29,7 @@ namespace CydaLio.Lib.CLib
 		private string _log = "";
 		private string _sonucAciklama = "";
 		private string _kolonAdi = "";
-		private string _tabloAdi = "CYDALIO_SUBEKASAYETKI";
+		private string _tabloAdi = "CYDALIO_SUBEDEPOYETKI";
 		private Dictionary<string, object> _degisenObje = new Dictionary<string, object>();
 		public CydaLioSubeDepoYetkiCL()
 		{
@@ -85,6 +85,18 @@ namespace CydaLio.Lib.CLib
 			set
 			{
 				this._degisenObje = value;
+			}
+		}
+		public long Id
+		{
+			get
+			{
+				return this._id;
+			}
+			set
+			{
+				this._id = value;
+				this._kolonAdi = "ID";
 			}
 		}
 		public long SubeId

@@ -87,6 +87,18 @@ namespace CydaLio.Lib.CLib
 				this._degisenObje = value;
 			}
 		}
+		public long Id
+		{
+			get
+			{
+				return this._id;
+			}
+			set
+			{
+				this._id = value;
+				this._kolonAdi = "ID";
+			}
+		}
 		public long SubeId
 		{
 			get
