@@ -9,7 +9,7 @@ namespace CydaLio.Lib.CLib
             if (string.IsNullOrWhiteSpace(deger))
                 return null;
 
-            string temiz = deger.Trim().ToUpper();
+            string temiz = deger.Trim().ToUpperInvariant();
 
             if (temiz == "TL" || temiz == "₺" || temiz == "TRY" || temiz == "TURK LIRASI")
                 return KurIslemleri.ParaBirimi.TL;
