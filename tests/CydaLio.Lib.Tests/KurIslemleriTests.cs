@@ -61,6 +61,8 @@ namespace CydaLio.Lib.Tests
             Exception hedefKurYok = Assert.Throws<Exception>(() => stratejisiz.ParaCevir(Tutar(ParaBirimi.USD, 100m, 36m), ParaBirimi.EUR, Gun));
             Assert.Equal("Hedef para birimi TL değil ve kur stratejisi tanımlı değil.", hedefKurYok.Message);
             Assert.Throws<Exception>(() => stratejisiz.TLYeCevir(Tutar(ParaBirimi.USD, 100m), Gun));
+            Assert.Equal(50m, stratejisiz.ParaCevir(Tutar(ParaBirimi.TL, 50m), ParaBirimi.TL, Gun));
+            Assert.True(new TutarKarsilastirici(stratejisiz).EsitMi(Tutar(ParaBirimi.USD, 2m, 36m), Tutar(ParaBirimi.TL, 72m), Gun));
         }
 
         [Fact]

@@ -109,6 +109,10 @@ namespace CydaLio.Lib.CLib
                 if (_kurStratejisi != null)
                     return _kurStratejisi.KurGetir(tutarBilgisi.Birim, kurTarih);
 
+                // TL her zaman 1 tam kabul edilir
+                if (tutarBilgisi.Birim == ParaBirimi.TL)
+                    return 1m;
+
                 throw new Exception("Kur stratejisi / TutarBilgisi içinde kur belirtilmemiş.");
             }
 
