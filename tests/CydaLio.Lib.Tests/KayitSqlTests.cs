@@ -55,6 +55,28 @@ namespace CydaLio.Lib.Tests
         }
 
         [Fact]
+        public void IdsizKayitlar_KendiAnahtarKolonuylaGunceller()
+        {
+            CydaLioGiderStopajParametreCL stopaj = new CydaLioGiderStopajParametreCL();
+            stopaj.FirmaId = 4;
+            stopaj.StopajOran = 20m;
+            stopaj.SetDegisenler(stopaj.StopajOran);
+            Assert.Equal("Update CYDALIO_STOPAJPARAMETRE SET STOPAJORAN = 20 Where FIRMAID = 4", stopaj.GetUpdate());
+
+            CydaLioFaturaNoIslemleriCL faturaNo = new CydaLioFaturaNoIslemleriCL();
+            faturaNo.SubeId = 2;
+            faturaNo.FaturaNoSonGirilen = 105;
+            faturaNo.SetDegisenler(faturaNo.FaturaNoSonGirilen);
+            Assert.Equal("Update CYDALIO_FTRNO SET FATURANOSONGIRILEN = 105 Where SUBEID = 2", faturaNo.GetUpdate());
+
+            CydaLioDisSerKullaniciYetkiCL disYetki = new CydaLioDisSerKullaniciYetkiCL();
+            disYetki.DisServisKullaniciId = 8;
+            disYetki.SonKayitKullaniciId = 1;
+            disYetki.SetDegisenler(disYetki.SonKayitKullaniciId);
+            Assert.Equal("Update CYDALIO_DISSERYETKI SET SONKAYITKULLANICIID = 1 Where DISSERVISKULLANICIID = 8", disYetki.GetUpdate());
+        }
+
+        [Fact]
         public void SubeDepoYetki_KendiTablosunaYazarVeSatiriniAdlar()
         {
             CydaLioSubeDepoYetkiCL yetki = new CydaLioSubeDepoYetkiCL();

@@ -147,7 +147,7 @@ namespace CydaLio.Lib.CLib
             string _sqlSetIcerik = "";
 
             _sqlSetIcerik = GalvarexDestek.Lib.Vt.SqlVtIslem.GetUpdate(_degisenObje);
-            _sqlSetIcerik = "Update " + _tabloAdi + " SET " + _sqlSetIcerik + " Where ID = " + ObjeDonustur.GalvarexLong(_disServisKullaniciId).ToString();
+            _sqlSetIcerik = "Update " + _tabloAdi + " SET " + _sqlSetIcerik + " Where DISSERVISKULLANICIID = " + ObjeDonustur.GalvarexLong(_disServisKullaniciId).ToString();
 
             return _sqlSetIcerik;
         }

@@ -182,7 +182,7 @@ namespace CydaLio.Lib.CLib
             string _sqlSetIcerik = "";
 
             _sqlSetIcerik = GalvarexDestek.Lib.Vt.SqlVtIslem.GetUpdate(_degisenObje);
-            _sqlSetIcerik = "Update " + _tabloAdi + " SET " + _sqlSetIcerik + " Where ID = " + ObjeDonustur.GalvarexLong(_subeId).ToString();
+            _sqlSetIcerik = "Update " + _tabloAdi + " SET " + _sqlSetIcerik + " Where SUBEID = " + ObjeDonustur.GalvarexLong(_subeId).ToString();
 
             return _sqlSetIcerik;
         }

@@ -131,7 +131,7 @@ namespace CydaLio.Lib.CLib
         {
             string UpdateString = "";
             UpdateString = GalvarexDestek.Lib.Vt.SqlVtIslem.GetUpdate(_degisenObje);
-            UpdateString = "Update " + _tabloAdi + " SET " + UpdateString + " Where ID = " + Galvarex.Common.ObjeDonustur.GalvarexLong(_firmaId).ToString();
+            UpdateString = "Update " + _tabloAdi + " SET " + UpdateString + " Where FIRMAID = " + Galvarex.Common.ObjeDonustur.GalvarexLong(_firmaId).ToString();
             return UpdateString;
         }
         public string GetInsert()
