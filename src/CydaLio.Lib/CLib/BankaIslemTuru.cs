@@ -7,44 +7,44 @@ namespace CydaLio.Lib.CLib
             System.Data.DataTable dTable = new System.Data.DataTable();
             dTable.Columns.Add("ID", typeof(int));
             dTable.Columns.Add("ADI", typeof(string));
-            dTable.Rows.Add(1, "Devir");
-            dTable.Rows.Add(11, "Yatan");
-            dTable.Rows.Add(12, "Çekilen");
-            dTable.Rows.Add(13, "Virman");
-            dTable.Rows.Add(14, "Gelen Havale");
-            dTable.Rows.Add(15, "Giden Havale");
-            dTable.Rows.Add(16, "Cari Fatura Tahsilat");
-            dTable.Rows.Add(17, "Cari Çoklu Tediye");
-            dTable.Rows.Add(18, "Fatura Tahsilat");
-            dTable.Rows.Add(19, "Fatura Tediye");
-            dTable.Rows.Add(20, "Gider Tediye(2025)");
-            dTable.Rows.Add(21, "Gider Pusula Tediye(2025)");
-            dTable.Rows.Add(22, "Cari Çoklu Tahsilat");
-            dTable.Rows.Add(23, "Pos İşlemleri");
+            dTable.Rows.Add(Devir, "Devir");
+            dTable.Rows.Add(Yatan, "Yatan");
+            dTable.Rows.Add(Cekilen, "Çekilen");
+            dTable.Rows.Add(Virman, "Virman");
+            dTable.Rows.Add(GelenHavale, "Gelen Havale");
+            dTable.Rows.Add(GidenHavale, "Giden Havale");
+            dTable.Rows.Add(CariFaturaTahsilat, "Cari Fatura Tahsilat");
+            dTable.Rows.Add(CariCokluTediye, "Cari Çoklu Tediye");
+            dTable.Rows.Add(FaturaTahsilat, "Fatura Tahsilat");
+            dTable.Rows.Add(FaturaTediye, "Fatura Tediye");
+            dTable.Rows.Add(GiderTediye, "Gider Tediye(2025)");
+            dTable.Rows.Add(GiderPusulaTediye, "Gider Pusula Tediye(2025)");
+            dTable.Rows.Add(CariCokluTahsilat, "Cari Çoklu Tahsilat");
+            dTable.Rows.Add(PosIslemleri, "Pos İşlemleri");
 
             
-            dTable.Rows.Add(24, "Masraf Kesinti");
-            dTable.Rows.Add(25, "Perakende Fatura Tahsilat");
-            dTable.Rows.Add(26, "Perakende Fiş Tahsilat");
-            dTable.Rows.Add(27, "Cari Avans Maaş");
-            dTable.Rows.Add(28, "Cari Avans İş");
-            dTable.Rows.Add(29, "Cari Avans İade");
-            dTable.Rows.Add(30, "Gelir");
-            dTable.Rows.Add(31, "Cari Personel Maaş Ödeme");
-            dTable.Rows.Add(32, "Gider Tediye");
-            dTable.Rows.Add(33, "Gider Pusula Tediye");
+            dTable.Rows.Add(MasrafKesinti, "Masraf Kesinti");
+            dTable.Rows.Add(PerakendeFaturaTahsilat, "Perakende Fatura Tahsilat");
+            dTable.Rows.Add(PerakendeFisTahsilat, "Perakende Fiş Tahsilat");
+            dTable.Rows.Add(CariAvansMaas, "Cari Avans Maaş");
+            dTable.Rows.Add(CariAvansIs, "Cari Avans İş");
+            dTable.Rows.Add(CariAvansIade, "Cari Avans İade");
+            dTable.Rows.Add(Gelir, "Gelir");
+            dTable.Rows.Add(CariPersonelMaasOdeme, "Cari Personel Maaş Ödeme");
+            dTable.Rows.Add(YeniGiderTediye, "Gider Tediye");
+            dTable.Rows.Add(YeniGiderPusulaTediye, "Gider Pusula Tediye");
 
             
             
-            dTable.Rows.Add(51, "Müşteri Çeki");
-            dTable.Rows.Add(52, "Müşteri Seneti");
-            dTable.Rows.Add(53, "Firma Çeki");
-            dTable.Rows.Add(54, "Firma Seneti");
-            dTable.Rows.Add(71, "Kasa Banka Tahsilat");
-            dTable.Rows.Add(72, "Kasa Banka Tediye");
-            dTable.Rows.Add(81, "Taksitli Satış");
-            dTable.Rows.Add(82, "Taksitli Satış Tahsilat Kredi Kart");
-            dTable.Rows.Add(83, "Taksitli Satış Tahsilat Gelen Havale");
+            dTable.Rows.Add(MusteriCeki, "Müşteri Çeki");
+            dTable.Rows.Add(MusteriSeneti, "Müşteri Seneti");
+            dTable.Rows.Add(FirmaCeki, "Firma Çeki");
+            dTable.Rows.Add(FirmaSeneti, "Firma Seneti");
+            dTable.Rows.Add(KasaBankaTahsilat, "Kasa Banka Tahsilat");
+            dTable.Rows.Add(KasaBankaTediye, "Kasa Banka Tediye");
+            dTable.Rows.Add(TaksitliSatis, "Taksitli Satış");
+            dTable.Rows.Add(TaksitliSatisTahsilatKrediKart, "Taksitli Satış Tahsilat Kredi Kart");
+            dTable.Rows.Add(TaksitliSatisTahsilatGelenHavale, "Taksitli Satış Tahsilat Gelen Havale");
 
             return dTable;
         }
