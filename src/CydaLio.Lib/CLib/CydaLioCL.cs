@@ -53,13 +53,13 @@ namespace CydaLio.Lib.CLib
             _dt.Columns.Add("ID", typeof(Int32));
             _dt.Columns.Add("ADI", typeof(string));
 
-            _dt.Rows.Add((int)1, "PAZARTESİ");
-            _dt.Rows.Add((int)2, "SALI");
-            _dt.Rows.Add((int)3, "ÇARŞAMBA");
-            _dt.Rows.Add((int)4, "PERŞEMBE");
-            _dt.Rows.Add((int)5, "CUMA");
-            _dt.Rows.Add((int)6, "CUMARTESİ");
-            _dt.Rows.Add((int)7, "PAZAR");
+            _dt.Rows.Add(1, "PAZARTESİ");
+            _dt.Rows.Add(2, "SALI");
+            _dt.Rows.Add(3, "ÇARŞAMBA");
+            _dt.Rows.Add(4, "PERŞEMBE");
+            _dt.Rows.Add(5, "CUMA");
+            _dt.Rows.Add(6, "CUMARTESİ");
+            _dt.Rows.Add(7, "PAZAR");
 
             _dt.TableName = "HAFTANINGUNU";
             return _dt;

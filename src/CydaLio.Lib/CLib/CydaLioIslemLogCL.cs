@@ -247,7 +247,7 @@ namespace CydaLio.Lib.CLib
         public DateTime? bFisTarihi { get { return this.BaslikBilgisi?.FisTarihi; } }
         public DateTime? bFaturaTarihi { get { return this.BaslikBilgisi?.FaturaTarihi; } }
         public string bCariKartAdi { get { return this.BaslikBilgisi?.CariKartAdi; } }
-        public decimal? bFisTutari { get { return (this.BaslikBilgisi != null && this.BaslikBilgisi.FisTutari.HasValue) ? (decimal?)(this.BaslikBilgisi?.FisTutari) : Decimal.Zero; } }
+        public decimal? bFisTutari { get { return (this.BaslikBilgisi != null && this.BaslikBilgisi.FisTutari.HasValue) ? this.BaslikBilgisi?.FisTutari : Decimal.Zero; } }
         #endregion
     }
 

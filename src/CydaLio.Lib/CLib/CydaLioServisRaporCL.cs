@@ -327,110 +327,110 @@ namespace CydaLio.Lib.CLib
                     switch (m)
                     {
                         case ModulTuru.CARI:
-                            foreach (RaporTuru m1 in this.ModulAltTurCari)
+                            foreach (RaporTuru raporTuru in this.ModulAltTurCari)
                             {
-                                if (Enum.IsDefined(typeof(RaporTuru), m1) == true)
+                                if (Enum.IsDefined(typeof(RaporTuru), raporTuru) == true)
                                 {
-                                    dt.Rows.Add((int)m1, (int)m, GetEnumDescription(m1));
+                                    dt.Rows.Add((int)raporTuru, (int)m, GetEnumDescription(raporTuru));
                                 }
                             }
                             break;
                         case ModulTuru.STOK:
-                            foreach (RaporTuru m2 in this.ModulAltTurStok)
+                            foreach (RaporTuru raporTuru in this.ModulAltTurStok)
                             {
-                                if (Enum.IsDefined(typeof(RaporTuru), m2) == true)
+                                if (Enum.IsDefined(typeof(RaporTuru), raporTuru) == true)
                                 {
-                                    dt.Rows.Add((int)m2, (int)m, GetEnumDescription(m2));
+                                    dt.Rows.Add((int)raporTuru, (int)m, GetEnumDescription(raporTuru));
                                 }
                             }
                             break;
                         case ModulTuru.FATURA:
-                            foreach (RaporTuru m3 in this.ModulAltTurFatura)
+                            foreach (RaporTuru raporTuru in this.ModulAltTurFatura)
                             {
-                                if (Enum.IsDefined(typeof(RaporTuru), m3) == true)
+                                if (Enum.IsDefined(typeof(RaporTuru), raporTuru) == true)
                                 {
-                                    dt.Rows.Add((int)m3, (int)m, GetEnumDescription(m3));
+                                    dt.Rows.Add((int)raporTuru, (int)m, GetEnumDescription(raporTuru));
                                 }
                             }
                             break;
                         case ModulTuru.CEKSENET:
-                            foreach (RaporTuru m4 in this.ModulAltTurCekSenet)
+                            foreach (RaporTuru raporTuru in this.ModulAltTurCekSenet)
                             {
-                                if (Enum.IsDefined(typeof(RaporTuru), m4) == true)
+                                if (Enum.IsDefined(typeof(RaporTuru), raporTuru) == true)
                                 {
-                                    dt.Rows.Add((int)m4, (int)m, GetEnumDescription(m4));
+                                    dt.Rows.Add((int)raporTuru, (int)m, GetEnumDescription(raporTuru));
                                 }
                             }
                             break;
                         case ModulTuru.KASA:
-                            foreach (RaporTuru m5 in this.ModulAltTurKasa)
+                            foreach (RaporTuru raporTuru in this.ModulAltTurKasa)
                             {
-                                if (Enum.IsDefined(typeof(RaporTuru), m5) == true)
+                                if (Enum.IsDefined(typeof(RaporTuru), raporTuru) == true)
                                 {
-                                    dt.Rows.Add((int)m5, (int)m, GetEnumDescription(m5));
+                                    dt.Rows.Add((int)raporTuru, (int)m, GetEnumDescription(raporTuru));
                                 }
                             }
                             break;
                         case ModulTuru.BANKA:
-                            foreach (RaporTuru m6 in this.ModulAltTurBanka)
+                            foreach (RaporTuru raporTuru in this.ModulAltTurBanka)
                             {
-                                if (Enum.IsDefined(typeof(RaporTuru), m6) == true)
+                                if (Enum.IsDefined(typeof(RaporTuru), raporTuru) == true)
                                 {
-                                    dt.Rows.Add((int)m6, (int)m, GetEnumDescription(m6));
+                                    dt.Rows.Add((int)raporTuru, (int)m, GetEnumDescription(raporTuru));
                                 }
                             }
                             break;
                         case ModulTuru.SIPARIS:
-                            foreach (RaporTuru m7 in this.ModulAltTurSiparis)
+                            foreach (RaporTuru raporTuru in this.ModulAltTurSiparis)
                             {
-                                if (Enum.IsDefined(typeof(RaporTuru), m7) == true)
+                                if (Enum.IsDefined(typeof(RaporTuru), raporTuru) == true)
                                 {
-                                    dt.Rows.Add((int)m7, (int)m, GetEnumDescription(m7));
+                                    dt.Rows.Add((int)raporTuru, (int)m, GetEnumDescription(raporTuru));
                                 }
                             }
                             break;
                         case ModulTuru.TEKLIF:
-                            foreach (RaporTuru m8 in this.ModulAltTurTeklif)
+                            foreach (RaporTuru raporTuru in this.ModulAltTurTeklif)
                             {
-                                if (Enum.IsDefined(typeof(RaporTuru), m8) == true)
+                                if (Enum.IsDefined(typeof(RaporTuru), raporTuru) == true)
                                 {
-                                    dt.Rows.Add((int)m8, (int)m, GetEnumDescription(m8));
+                                    dt.Rows.Add((int)raporTuru, (int)m, GetEnumDescription(raporTuru));
                                 }
                             }
                             break;
                         case ModulTuru.MOBIL:
-                            foreach (RaporTuru m9 in this.ModulAltTurMobil)
+                            foreach (RaporTuru raporTuru in this.ModulAltTurMobil)
                             {
-                                if (Enum.IsDefined(typeof(RaporTuru), m9) == true)
+                                if (Enum.IsDefined(typeof(RaporTuru), raporTuru) == true)
                                 {
-                                    dt.Rows.Add((int)m9, (int)m, GetEnumDescription(m9));
+                                    dt.Rows.Add((int)raporTuru, (int)m, GetEnumDescription(raporTuru));
                                 }
                             }
                             break;
                         case ModulTuru.PERAKENDE:
-                            foreach (RaporTuru m10 in this.ModulAltTurPerakende)
+                            foreach (RaporTuru raporTuru in this.ModulAltTurPerakende)
                             {
-                                if (Enum.IsDefined(typeof(RaporTuru), m10) == true)
+                                if (Enum.IsDefined(typeof(RaporTuru), raporTuru) == true)
                                 {
-                                    dt.Rows.Add((int)m10, (int)m, GetEnumDescription(m10));
+                                    dt.Rows.Add((int)raporTuru, (int)m, GetEnumDescription(raporTuru));
                                 }
                             }
                             break;
                         case ModulTuru.TAKSITLISATIS:
-                            foreach (RaporTuru m11 in this.ModulAltTurTaksitli)
+                            foreach (RaporTuru raporTuru in this.ModulAltTurTaksitli)
                             {
-                                if (Enum.IsDefined(typeof(RaporTuru), m11) == true)
+                                if (Enum.IsDefined(typeof(RaporTuru), raporTuru) == true)
                                 {
-                                    dt.Rows.Add((int)m11, (int)m, GetEnumDescription(m11));
+                                    dt.Rows.Add((int)raporTuru, (int)m, GetEnumDescription(raporTuru));
                                 }
                             }
                             break;                        
                         case ModulTuru.TEKNIKSERVIS:
-                            foreach (RaporTuru m11 in this.ModulAltTurTeknikServis)
+                            foreach (RaporTuru raporTuru in this.ModulAltTurTeknikServis)
                             {
-                                if (Enum.IsDefined(typeof(RaporTuru), m11) == true)
+                                if (Enum.IsDefined(typeof(RaporTuru), raporTuru) == true)
                                 {
-                                    dt.Rows.Add((int)m11, (int)m, GetEnumDescription(m11));
+                                    dt.Rows.Add((int)raporTuru, (int)m, GetEnumDescription(raporTuru));
                                 }
                             }
                             break;
