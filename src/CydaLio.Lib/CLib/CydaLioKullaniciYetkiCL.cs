@@ -243,9 +243,7 @@ namespace CydaLio.Lib.CLib
 		}
 		public string GetLog()
 		{
-			string result = "";
-			result = SqlVtIslem.GetLog(this._degisenObje);
-			return result;
+			return SqlVtIslem.GetLog(this._degisenObje);
 		}
 	}
 }

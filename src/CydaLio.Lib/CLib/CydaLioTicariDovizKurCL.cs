@@ -126,10 +126,8 @@ namespace CydaLio.Lib.CLib
 
         public string GetLog()
         {
-            string _islem = "";
             // Tüm değişkenleri mpValue ve mpFiled'e Dönüştürür.
-            _islem = SqlVtIslem.GetLog(this._degisenObje);
-            return _islem;
+            return SqlVtIslem.GetLog(this._degisenObje);
         }
     }
 }
