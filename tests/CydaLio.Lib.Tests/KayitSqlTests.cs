@@ -91,6 +91,37 @@ namespace CydaLio.Lib.Tests
         }
 
         [Fact]
+        public void KolonAdi_KucukHarfleVerilinceDeTemizlenir()
+        {
+            CultureInfo eskiKultur = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+            try
+            {
+                CydaLioStokGrupCL grup = new CydaLioStokGrupCL();
+                grup.ParentId = 5;
+                grup.SetDegisenler(grup.ParentId);
+                grup.HizliSatisGrup = 1;
+                grup.SetDegisenler(grup.HizliSatisGrup);
+                grup.SetDegisenlerBosalt("parentId");
+                grup.SetDegisenlerKaldir("hizliSatisGrup");
+                Assert.Equal("PARENTID: NULL", grup.GetLog());
+
+                CydaLioParametreCL parametre = new CydaLioParametreCL();
+                parametre.FirmaId = 4;
+                parametre.SetDegisenler(parametre.FirmaId);
+                parametre.KdvTuru = 2;
+                parametre.SetDegisenler(parametre.KdvTuru);
+                parametre.SetDegisenlerBosalt("kdvTuru");
+                parametre.SetDegisenlerKaldir("firmaId");
+                Assert.Equal("KDVTURU: NULL", parametre.GetLog());
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = eskiKultur;
+            }
+        }
+
+        [Fact]
         public void Degerler_SqlServerDegismezYaziminaDonusur()
         {
             CultureInfo eskiKultur = Thread.CurrentThread.CurrentCulture;

@@ -132,7 +132,7 @@ namespace CydaLio.Lib.CLib
 		}
 		public void SetDegisenlerBosalt(string _kolonAdi)
 		{
-			_kolonAdi.ToUpper();
+			_kolonAdi = _kolonAdi.ToUpperInvariant();
 			if (_degisenObje.ContainsKey(_kolonAdi))
 			{
 				_degisenObje.Remove(_kolonAdi);
@@ -141,7 +141,7 @@ namespace CydaLio.Lib.CLib
 		}
 		public void SetDegisenlerKaldir(string _kolonAdi)
 		{
-			_kolonAdi.ToUpper();
+			_kolonAdi = _kolonAdi.ToUpperInvariant();
 			if (_degisenObje.ContainsKey(_kolonAdi))
 			{
 				_degisenObje.Remove(_kolonAdi);

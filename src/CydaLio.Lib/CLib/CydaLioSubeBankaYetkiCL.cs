@@ -201,7 +201,7 @@ namespace CydaLio.Lib.CLib
 		}
 		public void SetDegisenlerBosalt(string _kolonAdi)
 		{
-			_kolonAdi.ToUpper();
+			_kolonAdi = _kolonAdi.ToUpperInvariant();
 			if (this._degisenObje.ContainsKey(_kolonAdi))
 			{
 				this._degisenObje.Remove(_kolonAdi);
@@ -210,7 +210,7 @@ namespace CydaLio.Lib.CLib
 		}
 		public void SetDegisenlerKaldir(string _kolonAdi)
 		{
-			_kolonAdi.ToUpper();
+			_kolonAdi = _kolonAdi.ToUpperInvariant();
 			if (this._degisenObje.ContainsKey(_kolonAdi))
 			{
 				this._degisenObje.Remove(_kolonAdi);
