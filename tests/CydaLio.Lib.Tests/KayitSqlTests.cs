@@ -1,6 +1,4 @@
 using System;
-using System.Globalization;
-using System.Threading;
 using CydaLio.Lib.CLib;
 using Xunit;
 
@@ -93,9 +91,7 @@ namespace CydaLio.Lib.Tests
         [Fact]
         public void KolonAdi_KucukHarfleVerilinceDeTemizlenir()
         {
-            CultureInfo eskiKultur = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
-            try
+            TurkceKultur.Calistir(() =>
             {
                 CydaLioStokGrupCL grup = new CydaLioStokGrupCL();
                 grup.ParentId = 5;
@@ -114,19 +110,13 @@ namespace CydaLio.Lib.Tests
                 parametre.SetDegisenlerBosalt("kdvTuru");
                 parametre.SetDegisenlerKaldir("firmaId");
                 Assert.Equal("KDVTURU: NULL", parametre.GetLog());
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = eskiKultur;
-            }
+            });
         }
 
         [Fact]
         public void Degerler_SqlServerDegismezYaziminaDonusur()
         {
-            CultureInfo eskiKultur = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
-            try
+            TurkceKultur.Calistir(() =>
             {
                 CydaLioStokGrupCL grup = new CydaLioStokGrupCL();
                 grup.Adi = "Ali'nin Kuruyemişi";
@@ -144,11 +134,7 @@ namespace CydaLio.Lib.Tests
                 parametre.FCekKesilmeGunlukLimit = 1500.75m;
                 parametre.SetDegisenler(parametre.FCekKesilmeGunlukLimit);
                 Assert.Equal("Insert INTO CYDALIO_PARAMETRE (FCEKKESILMEGUNLUKLIMIT) VALUES (1500.75)", parametre.GetInsert());
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = eskiKultur;
-            }
+            });
         }
     }
 }

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Globalization;
-using System.Threading;
 using CydaLio.Lib.CLib;
 using Xunit;
 using static CydaLio.Lib.CLib.KurIslemleri;
@@ -88,9 +86,7 @@ namespace CydaLio.Lib.Tests
         [Fact]
         public void ParaBirimiAdlari_BuyukKucukHarfVeBosluktanBagimsizOkunur()
         {
-            CultureInfo eskiKultur = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
-            try
+            TurkceKultur.Calistir(() =>
             {
                 Assert.All(new[] { "tl", " ₺ ", "try", "turk lirasi" }, ad => Assert.Equal(ParaBirimi.TL, ad.ToParaBirimi()));
                 Assert.All(new[] { "usd", " dolar ", "$", "us dollar" }, ad => Assert.Equal(ParaBirimi.USD, ad.ToParaBirimi()));
@@ -103,11 +99,7 @@ namespace CydaLio.Lib.Tests
                 Assert.Equal(ParaBirimi.EUR, " Euro ".ToParaBirimiExact());
                 Exception hata = Assert.Throws<Exception>(() => "ruble".ToParaBirimiExact());
                 Assert.Equal("Geçersiz para birimi: ruble", hata.Message);
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = eskiKultur;
-            }
+            });
         }
     }
 }
